@@ -36,7 +36,7 @@ public class MovePlayer : MonoBehaviour
     public static int interact9 = 0;
 
     /// <summary>
-    /// Count of meetings triggered; the tenth character stays only once this passes 9.
+    /// Count of meetings triggered; the end-game character stays only once all nine are done.
     /// </summary>
     public static int helped=0;
 
@@ -184,9 +184,9 @@ public class MovePlayer : MonoBehaviour
             }
         }
 
-        // With helped at 9 or lower the end-game character is removed, so it only appears after
-        // ten meetings.
-        if (helped <= 9)
+        // With helped below 9 the end-game character is removed, so it only appears after all
+        // nine meetings.
+        if (helped < 9)
         {
             GameObject karl = GameObject.Find("ICharacter10GO");
             if (karl)
