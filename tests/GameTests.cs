@@ -83,18 +83,17 @@ public class GameTests
     [Fact]
     public void Job3_MenuButtonsOpenTheirScenesAndResetTheScore()
     {
-        Open(1, "English", 30);
-        Assert.StartsWith("== GameScene ==", Program.Command("click Play"));
-        Assert.Equal(30, Scoreboard.totalScore);
-        Open(1, "English", 30);
-        Assert.StartsWith("== Start ==", Program.Command("click Languages"));
-        Assert.Equal(0, Scoreboard.totalScore);
-        Open(6, "English", 30);
-        Assert.StartsWith("== GameScene ==", Program.Command("click Restart"));
-        Assert.Equal(0, Scoreboard.totalScore);
-        Open(6, "English", 30);
-        Assert.StartsWith("== TITLESCENE ==", Program.Command("click Title"));
-        Assert.Equal(0, Scoreboard.totalScore);
+        (int, string, string, int)[] buttons =
+        {
+            (1, "Play", "GameScene", 30), (1, "Languages", "Start", 0),
+            (6, "Restart", "GameScene", 0), (6, "Title", "TITLESCENE", 0)
+        };
+        foreach ((int scene, string button, string opens, int score) in buttons)
+        {
+            Open(scene, "English", 30);
+            Assert.StartsWith("== " + opens + " ==", Program.Command("click " + button));
+            Assert.Equal(score, Scoreboard.totalScore);
+        }
     }
 
     [Fact]
