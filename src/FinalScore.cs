@@ -77,10 +77,8 @@ public class FinalScore : MonoBehaviour
             }
             else if (Scoreboard.totalScore < 100)
             {
-                // This band repeats the text of the band above, so scores from 51 to 99 get the
-                // same message.
                 GUI.Box(box, "\n\n\n Você completou \n os 10 desafios.\n\nVocê pontuou: " + Scoreboard.totalScore.ToString() + " Pontos" +
-               "\n\nBrilhante, mais de 50%. \n Continue praticando.");
+               "\n\nExcelente. Você está no seu \n caminho para a perfeição.");
             }
             else GUI.Box(box, "\n\n\n Você completou \n os 10 desafios.\n\nVocê pontuou: " + Scoreboard.totalScore.ToString() + " Pontos" +
                                "\n\nPerfeito. \n Não diga mais nada!");

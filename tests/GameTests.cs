@@ -231,6 +231,8 @@ public class GameTests
             Assert.Contains("box (585, 190, 750, 700): ", screen);
             Assert.Contains("You scored: " + score + " Points /  / " + band, screen);
         }
+        // Portuguese has its own 76 to 99 band, not the 51 to 75 text.
+        Assert.Contains("Pontos /  / Excelente.", Open(6, "Portuguese", 99));
     }
 
     [Fact]
