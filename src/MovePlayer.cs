@@ -206,7 +206,7 @@ public class MovePlayer : MonoBehaviour
     {
         // Raw axis input times speed each frame with no deltaTime, so movement speed follows the
         // frame rate.
-        Vector3 var = new Vector3(Input.GetAxis("Horizontal"), 0, Input.GetAxis("Vertical"));
-        transform.localPosition += var * speed;
+        Vector3 movement = new Vector3(Input.GetAxis("Horizontal"), 0, Input.GetAxis("Vertical"));
+        transform.localPosition += movement * speed;
     }
 }
